@@ -1,0 +1,20 @@
+namespace time.track.logic
+{
+    public partial class Oids
+    {
+        public static string oidDevicesTypeModelQMPP103 { get { return "6898426b-2de3-4d5f-9e54-b9cc899f6086"; } }
+        public static string oidDevicesTypeModelMobile { get { return "6898426b-2de3-4d5f-9e54-b9cc899f6087"; } }
+        public static string oidDevicesTypeModelGRF220 { get { return "6898426b-2de3-4d5f-9e54-b9cc899f6088"; } }
+        public static string oidDevicesTypeModelASPPFXPRO { get { return "6898426b-2de3-4d5f-9e54-b9cc899f6089"; } }
+        public static string oidDevicesTypeModelRaspberry { get { return "6898426b-2de3-4d5f-9e54-b9cc899f6090"; } }
+        public static string oidDevicesTypeModelEFace10 { get { return "6898426b-2de3-4d5f-9e54-b9cc899f6091"; } }
+
+        public static string oidScalesRulesNumberWeekHours { get { return "8dad6c65-83f4-4890-a8e4-e6164ab7daa0"; } }
+        public static string oidScalesRulesNumberMonthHours { get { return "8dad6c65-83f4-4890-a8e4-e6164ab7daa1"; } }
+        public static string oidScalesRulesNumberOfHoursOfRestBetweenShifts { get { return "8dad6c65-83f4-4890-a8e4-e6164ab7daa2"; } }
+        public static string oidScalesRulesNumberOfDaysBetweenDifferentShifts { get { return "8dad6c65-83f4-4890-a8e4-e6164ab7daa3"; } }
+        public static string oidScalesRulesNumberOfDaysOfMandatoryRestAfterXWorkingDays { get { return "8dad6c65-83f4-4890-a8e4-e6164ab7daa4"; } }
+        public static string oidScalesRulesEmployeeBirthday { get { return "8dad6c65-83f4-4890-a8e4-e6164ab7daa5"; } }
+        public static string oidCanteenPlatesType { get { return "f218c7c4-a0dc-44e6-9b59-e14d0fc546f0"; } }
+    }
+}
